@@ -109,12 +109,10 @@ namespace EncDesign
             if (Rb1.Checked) Metrics = 0;
             if (Rb2.Checked) Metrics = 1;
             CDia = (float)CBox.Value;
-            // The text is parsed with the current culture, the same culture NumericUpDown formats
-            // it with.
-            SDia = Convert.ToSingle(SBox.Text);
-            Dlen1 = Convert.ToSingle(DL1Box.Text);
-            DLT = Convert.ToSingle(DLTBox.Text);
-            CLT = Convert.ToSingle(CLTBox.Text);
+            SDia = Convert.ToSingle(SBox.Value);
+            Dlen1 = Convert.ToSingle(DL1Box.Value);
+            DLT = Convert.ToSingle(DLTBox.Value);
+            CLT = Convert.ToSingle(CLTBox.Value);
             // This must run before Div2Box and DL2Box are read, so that a tied second track picks
             // up the first track's values. Assigning a different value raises ValueChanged, which
             // re-enters GetParams once; that inner pass finds the values equal and goes no

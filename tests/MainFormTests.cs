@@ -39,6 +39,13 @@ namespace EncDesign.Tests
             return c.GetBrightness() < 0.5;
         }
 
+        // Walks from mm along deg by step to the first pixel that is dark, or light; returns its mm.
+        double Walk(Bitmap b, double mm, double deg, double step, bool dark)
+        {
+            while (Dark(b, mm, deg) != dark) mm += step;
+            return mm;
+        }
+
         // The number of dark runs around the circle of radius mm.
         int Slots(Bitmap b, double mm)
         {
@@ -57,6 +64,23 @@ namespace EncDesign.Tests
             // Track 2, tied and shifted by 90/360 of a period, runs from 8.75 to 16.75 mm.
             Assert.Equal(10, Slots(b, 12.75));
             Assert.True(Dark(b, 12.75, 36) && !Dark(b, 12.75, 18));
+        }
+
+        [Fact]
+        public void DiscAndShaftFollowEachChangeAtOnce()
+        {
+            Find<CheckBox>("CRVis").Checked = false;
+            var shaft = Find<NumericUpDown>("SBox");
+            Bitmap painted = null;
+            // Rendered while the change is announced, when the box's own handler repaints PDraw.
+            shaft.ValueChanged += (s, e) => painted = Draw();
+            shaft.UpButton();
+            // A 3.5 mm shaft circle is drawn 0.2 mm inside its rim: 1.6 mm, within a pixel.
+            Assert.InRange(Walk(painted, 0.5, 0, 0.01, true), 1.35, 1.7);
+
+            Assert.False(Dark(Draw(), 30.05, 9));
+            Find<NumericUpDown>("CBox").Value = 60;
+            Assert.True(Dark(Draw(), 30.05, 9));
         }
     }
 }
