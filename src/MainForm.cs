@@ -234,7 +234,8 @@ namespace EncDesign
             Brush aBrush;
             Pen blackPen = new Pen(System.Drawing.Color.Black, 0.1f);
             aBrush = new SolidBrush(System.Drawing.Color.Black);
-            int NumberOfPoints = 205;
+            // Each polygon holds just the points written below: 203, 35 or 7 by resolution.
+            int NumberOfPoints = Segments < 11 ? 203 : Segments <= 51 ? 35 : 7;
             PointF[] polyPoints1 = new PointF[NumberOfPoints];
             int PIndex = 1;
 

@@ -82,5 +82,26 @@ namespace EncDesign.Tests
             Find<NumericUpDown>("CBox").Value = 60;
             Assert.True(Dark(Draw(), 30.05, 9));
         }
+
+        [Fact]
+        public void PrintPutsTheDiscCentredOnThePage()
+        {
+            var doc = (PrintDocument)typeof(MainForm).GetField("pDoc",
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+            string file = Path.GetTempFileName();
+            doc.PrinterSettings.PrintToFile = true;
+            doc.PrinterSettings.PrintFileName = file;
+            doc.PrintController = new StandardPrintController();
+            doc.Print();
+            var box = File.ReadLines(file).First(l => l.StartsWith("%%BoundingBox:"))
+                .Split(' ').Skip(1).Select(double.Parse).ToArray();
+            File.Delete(file);
+            // The frame marks reach 33.5 mm each side of the centre, 190 points across. The page
+            // centre is at (297.5, 421) points; the drawing's centre is truncated to whole mm.
+            Assert.InRange(box[2] - box[0], 185, 195);
+            Assert.InRange(box[3] - box[1], 185, 195);
+            Assert.InRange((box[0] + box[2]) / 2, 290, 300);
+            Assert.InRange((box[1] + box[3]) / 2, 415, 425);
+        }
     }
 }
