@@ -84,6 +84,95 @@ namespace EncDesign.Tests
         }
 
         [Fact]
+        public void Track1TakesItsSlotCountAndLength()
+        {
+            Find<CheckBox>("D2Vis").Checked = false;
+            Find<NumericUpDown>("DivBox").Value = 20;
+            Find<NumericUpDown>("DL1Box").Value = 12;
+            var b = Draw();
+            // Track 1 now runs from 13 to 25 mm.
+            Assert.Equal(20, Slots(b, 21));
+            Assert.Equal(20, Slots(b, 14));
+        }
+
+        // At 13.5 degrees the slots of both tracks leave the rings bare; each ring is the first
+        // dark run met going from 'from' by 'step'.
+        [Theory]
+        [InlineData("CLTBox", "CLVis", 24.5, 0.01)]
+        [InlineData("DLTBox", "DLVis", 17.5, -0.01)]
+        [InlineData("DLT2Box", "D2RVis", 9.2, -0.01)]
+        public void RingsFollowTheirThicknessAndShowBox(string thickness, string show, double from, double step)
+        {
+            Func<double[]> ring = () =>
+            {
+                var b = Draw();
+                double start = Walk(b, from, 13.5, step, true);
+                return new[] { start, Walk(b, start, 13.5, step, false) };
+            };
+            var thin = ring();
+            Find<NumericUpDown>(thickness).Value = 8;
+            var thick = ring();
+            Assert.True(Math.Abs(thick[1] - thick[0]) > Math.Abs(thin[1] - thin[0]) + 1.2);
+            Find<CheckBox>(show).Checked = false;
+            Assert.False(Dark(Draw(), (thick[0] + thick[1]) / 2, 13.5));
+        }
+
+        [Fact]
+        public void Track2FollowsTrack1OrItsOwnBoxesAndShiftsByPhase()
+        {
+            // Phase -90 moves track 2's first slot from 27..45 to 9..27 degrees.
+            Find<NumericUpDown>("PhaseBox").Value = -90;
+            var b = Draw();
+            Assert.True(Dark(b, 12.75, 18) && !Dark(b, 12.75, 36));
+
+            var count = Find<NumericUpDown>("Div2Box");
+            var length = Find<NumericUpDown>("DL2Box");
+            Assert.False(count.Enabled || length.Enabled);
+            Find<NumericUpDown>("DivBox").Value = 20;
+            Assert.Equal(20, Slots(Draw(), 12.75));
+
+            Find<CheckBox>("SameDiv1").Checked = false;
+            Assert.True(count.Enabled && length.Enabled);
+            count.Value = 5;
+            length.Value = 4;
+            b = Draw();
+            // Track 2 now runs from 12.75 to 16.75 mm.
+            Assert.Equal(5, Slots(b, 14.75));
+            Assert.Equal(0, Slots(b, 11));
+
+            Find<CheckBox>("D2Vis").Checked = false;
+            Assert.Equal(0, Slots(Draw(), 14.75));
+        }
+
+        [Fact]
+        public void AidsHideWhenUnticked()
+        {
+            // The crosshair's arms reach 2.5 mm, the shaft circle stands at 1.35 mm and a frame
+            // mark runs from 27.5 to 33.5 mm on each axis.
+            var b = Draw();
+            Assert.True(Dark(b, 2, 90) && Dark(b, 30, 0));
+            Assert.InRange(Walk(b, 0.5, 30, 0.01, true), 1.1, 1.4);
+            foreach (var name in new[] { "CRVis", "SHVis", "FRVis" }) Find<CheckBox>(name).Checked = false;
+            b = Draw();
+            Assert.False(Dark(b, 2, 90) || Dark(b, 30, 0));
+            Assert.True(Walk(b, 0.5, 30, 0.01, true) > 5);
+        }
+
+        [Fact]
+        public void RedrawAndResizeRepaintTheDiscCentred()
+        {
+            form.Show();
+            int paints = 0;
+            Find<Panel>("PDraw").Paint += (s, e) => paints++;
+            Find<Button>("button1").PerformClick();
+            Assert.Equal(1, paints);
+            form.Size = new Size(form.Width + 200, form.Height + 100);
+            Assert.Equal(2, paints);
+            var b = Draw();
+            Assert.True(Dark(b, 21, 27) && Dark(b, 21, 207) && !Dark(b, 21, 9));
+        }
+
+        [Fact]
         public void PrintPutsTheDiscCentredOnThePage()
         {
             var doc = (PrintDocument)typeof(MainForm).GetField("pDoc",
