@@ -96,7 +96,8 @@ namespace EncDesign.Tests
         }
 
         // At 13.5 degrees the slots of both tracks leave the rings bare; each ring is the first
-        // dark run met going from 'from' by 'step'.
+        // dark run met going from 'from' by 'step'. Mono's libgdiplus takes pen widths in pixels,
+        // so the ring's growth is checked, not its millimetres.
         [Theory]
         [InlineData("CLTBox", "CLVis", 24.5, 0.01)]
         [InlineData("DLTBox", "DLVis", 17.5, -0.01)]
