@@ -15,6 +15,12 @@ namespace EncDesign.Tests
     public class MainFormTests : IDisposable
     {
         readonly MainForm form = new MainForm();
+        readonly double pixelsPerMm;
+
+        public MainFormTests()
+        {
+            using (var g = Find<Panel>("PDraw").CreateGraphics()) pixelsPerMm = g.DpiX / 25.4;
+        }
 
         public void Dispose() => form.Dispose();
 
@@ -31,8 +37,7 @@ namespace EncDesign.Tests
         // The pixel at mm from the centre, at deg counterclockwise from the right, is dark.
         bool Dark(Bitmap b, double mm, double deg)
         {
-            double px;
-            using (var g = Find<Panel>("PDraw").CreateGraphics()) px = mm * g.DpiX / 25.4;
+            double px = mm * pixelsPerMm;
             double rad = deg * Math.PI / 180;
             var c = b.GetPixel((int)Math.Round(b.Width / 2.0 + px * Math.Cos(rad)),
                                (int)Math.Round(b.Height / 2.0 - px * Math.Sin(rad)));
