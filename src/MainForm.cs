@@ -217,7 +217,7 @@ namespace EncDesign
             g.DrawLine(blackPen, P2.X + Margin, ECenter.Y, P2.X + Margin + OLineLen, ECenter.Y);
             g.DrawLine(blackPen, ECenter.X, P1.Y - Margin, ECenter.X, P1.Y - Margin - OLineLen);
             g.DrawLine(blackPen, ECenter.X, P3.Y + Margin, ECenter.X, P3.Y + Margin + OLineLen);
-
+            blackPen.Dispose();
         }
 
         // Osztásokat rajzol.
@@ -303,6 +303,8 @@ namespace EncDesign
                 g.FillPolygon(aBrush, polyPoints1);
                 PIndex++;
             }
+            blackPen.Dispose();
+            aBrush.Dispose();
         }
 
         // Gyűrű rajzolás.
@@ -338,6 +340,7 @@ namespace EncDesign
             }
 
             g.DrawEllipse(blackPen, ARect);
+            blackPen.Dispose();
         }
 
         // Tengelyt rajzol.
@@ -354,6 +357,7 @@ namespace EncDesign
             {
                 DrawRing(g, Center, SDia, 0.1f, 0);
             }
+            blackPen.Dispose();
         }
 
         // Encoder tárcsát rajzol.
@@ -430,6 +434,7 @@ namespace EncDesign
             if (CLVis.Checked) DrawRing(g, ECenter, CDia, CLT, 0);
             // Belső gyűrű kirajzolása.
             if (DLVis.Checked) DrawRing(g, ECenter, CDia - Dlen1 * 2, DLT, 1);
+            blackPen.Dispose();
         }
         // Panel festése.
         private void PDrawPaint(object sender, System.Windows.Forms.PaintEventArgs e)
@@ -523,6 +528,9 @@ namespace EncDesign
 
         private void PrnBtnClick(object sender, EventArgs e)
         {
+            // InitializeComponent already subscribes pDoc_PrintPage; removing one first keeps a
+            // single subscription however often the button is clicked.
+            pDoc.PrintPage -= new PrintPageEventHandler(pDoc_PrintPage);
             pDoc.PrintPage += new PrintPageEventHandler(pDoc_PrintPage);
             // Margins are in hundredths of an inch, so 40 is 10.16 mm per side.
             pDoc.DefaultPageSettings.Margins = new System.Drawing.Printing.Margins(40, 40, 40, 40);

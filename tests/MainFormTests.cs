@@ -82,6 +82,9 @@ namespace EncDesign.Tests
             shaft.UpButton();
             // A 3.5 mm shaft circle is drawn 0.2 mm inside its rim: 1.6 mm, within a pixel.
             Assert.InRange(Walk(painted, 0.5, 0, 0.01, true), 1.35, 1.7);
+            // A cleared box is drawn from its value, as on a resize while the user edits.
+            shaft.Controls.OfType<TextBox>().Single().Text = "";
+            Assert.InRange(Walk(Draw(), 0.5, 0, 0.01, true), 1.35, 1.7);
 
             Assert.False(Dark(Draw(), 30.05, 9));
             Find<NumericUpDown>("CBox").Value = 60;
