@@ -228,11 +228,8 @@ namespace EncDesign
             double r = ODia / 2;
             double r2 = r - Len;
             double Beta = 0;
-            double Circ = ODia * Math.PI;
-            double Circ2 = r2 * 2 * Math.PI;
             // Ecset - fekete
             Brush aBrush;
-            Pen blackPen = new Pen(System.Drawing.Color.Black, 0.1f);
             aBrush = new SolidBrush(System.Drawing.Color.Black);
             // Each polygon holds just the points written below: 203, 35 or 7 by resolution.
             int NumberOfPoints = Segments < 11 ? 203 : Segments <= 51 ? 35 : 7;
@@ -303,7 +300,6 @@ namespace EncDesign
                 g.FillPolygon(aBrush, polyPoints1);
                 PIndex++;
             }
-            blackPen.Dispose();
             aBrush.Dispose();
         }
 
@@ -314,7 +310,6 @@ namespace EncDesign
             double r = Diameter / 2;
             PointF p1 = new PointF();
             RectangleF ARect = new RectangleF();
-            float step = (float)LineWidth * 0.5f;
             Pen blackPen = new Pen(System.Drawing.Color.Black, (float)LineWidth);
             p1.X = Center.X - (float)r;
             p1.Y = Center.Y - (float)r;
@@ -369,7 +364,6 @@ namespace EncDesign
             g.InterpolationMode = InterpolationMode.HighQualityBicubic;
             // Paraméterek lekérdezése
             GetParams();
-            Pen blackPen = new Pen(System.Drawing.Color.Black, 0.1f);
             // The crosshair arms reach 1 mm past the shaft circle. Example: SDia 3 gives 2.5 mm
             // arms.
             float CSize = (float)(SDia / 2 + 1);
@@ -387,12 +381,8 @@ namespace EncDesign
             // Ha Print Preview-n megyünk
             if (DMode == 2)  //print preview ablak
             {
-                int PrX = pDoc.DefaultPageSettings.PrinterResolution.X;
-                int PrY = pDoc.DefaultPageSettings.PrinterResolution.Y;
                 int PpWidth = pDoc.DefaultPageSettings.PaperSize.Width;
                 int PpHeight = pDoc.DefaultPageSettings.PaperSize.Height;
-                int PapWidth = PpWidth * PrX;
-                int PapHeight = PpHeight * PrY;
 
                 // PaperSize is in hundredths of an inch, and the casts truncate to whole
                 // millimetres. Example: a width of 827 gives 413 × 0.254 = 104.9, so the centre is
@@ -434,7 +424,6 @@ namespace EncDesign
             if (CLVis.Checked) DrawRing(g, ECenter, CDia, CLT, 0);
             // Belső gyűrű kirajzolása.
             if (DLVis.Checked) DrawRing(g, ECenter, CDia - Dlen1 * 2, DLT, 1);
-            blackPen.Dispose();
         }
         // Panel festése.
         private void PDrawPaint(object sender, System.Windows.Forms.PaintEventArgs e)
