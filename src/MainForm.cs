@@ -374,8 +374,8 @@ namespace EncDesign
                 // Because PageUnit is millimetres, the panel's pixel size is divided by pixels per
                 // millimetre. Example: 511 px at 96 dpi is 135.2 mm, which puts the centre at
                 // 67.6. DpiX is used for both axes.
-                ECenter.X = (float)((PDraw.Width / (g.DpiX / 25.4f)) / 2f);
-                ECenter.Y = (float)((PDraw.Height / (g.DpiX / 25.4f)) / 2f);
+                ECenter.X = (PDraw.Width / (g.DpiX / 25.4f)) / 2f;
+                ECenter.Y = (PDraw.Height / (g.DpiX / 25.4f)) / 2f;
             }
 
             // Ha Print Preview-n megyünk
@@ -387,8 +387,8 @@ namespace EncDesign
                 // PaperSize is in hundredths of an inch, and the casts truncate to whole
                 // millimetres. Example: a width of 827 gives 413 × 0.254 = 104.9, so the centre is
                 // at 104.
-                ECenter.X = (float)(int)((PpWidth / 2 * 25.4) / 100);
-                ECenter.Y = (float)(int)((PpHeight / 2 * 25.4) / 100);
+                ECenter.X = (int)((PpWidth / 2 * 25.4) / 100);
+                ECenter.Y = (int)((PpHeight / 2 * 25.4) / 100);
 
             }
 
