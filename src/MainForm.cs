@@ -541,11 +541,11 @@ namespace EncDesign
         {
             // A tied second track copies its count and length from the first, so those inputs are
             // disabled.
-            bool Enabled = SameDiv1.Checked;
-            L8.Enabled = !Enabled;
-            L9.Enabled = !Enabled;
-            Div2Box.Enabled = !Enabled;
-            DL2Box.Enabled = !Enabled;
+            bool Tied = SameDiv1.Checked;
+            L8.Enabled = !Tied;
+            L9.Enabled = !Tied;
+            Div2Box.Enabled = !Tied;
+            DL2Box.Enabled = !Tied;
             if (SameDiv1.Checked)
             {
                 Div2Box.Value = DivBox.Value;
